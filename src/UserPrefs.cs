@@ -1,0 +1,3 @@
+public class UserPrefs {
+	public static int currentVehicle;
+}
