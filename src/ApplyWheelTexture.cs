@@ -9,7 +9,7 @@ public class ApplyWheelTexture : MonoBehaviour {
 	// Use this for initialization
 	void Start () 
 	{
-		vehicleManager = GameObject.FindGameObjectWithTag("VehicleManager").GetComponent<VehicleManager>();
+		vehicleManager = GameObject.FindGameObjectWithTag("VehicleManager")?.GetComponent<VehicleManager>();
 		
 		if(vehicleManager == null)
 			return;

@@ -11,7 +11,7 @@ public class Renderer {
 public class GameObject {
 	public static Dictionary<string, GameObject> tags = [];
 	public List<object> components = [];
-	public static GameObject FindGameObjectWithTag(string tag) => tags[tag];
+	public static GameObject FindGameObjectWithTag(string tag) => tags.GetValueOrDefault(tag);
 	public T GetComponent<T>() => components.OfType<T>().FirstOrDefault();
 	public T[] GetComponentsInChildren<T>() => components.OfType<T>().ToArray();
 }
